@@ -45,6 +45,7 @@ namespace FenneTix
 
             public void LoadLayout(string xmlLayout)
             {
+                GridLayoutLoad(xmlLayout);
             }
 
             public string GetGridLayoutXML()

@@ -135,6 +135,7 @@ namespace FenneTix.Erreur
             this.btnCopiePressePapier.Size = new System.Drawing.Size(110, 24);
             this.btnCopiePressePapier.TabIndex = 3;
             this.btnCopiePressePapier.Text = "Copier";
+            this.btnCopiePressePapier.Click += new System.EventHandler(this.btnCopiePressePapier_Click);
             // 
             // btnFermer
             // 

@@ -1,0 +1,30 @@
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+
+namespace FenneTix.Fenetre
+{
+    /// <summary>
+    /// Fenêtre modèle de l'application: une RadForm avec son ErrorProvider.
+    /// </summary>
+    public class FenModeleStandard : RadForm
+    {
+        /// <summary>
+        /// ErrorProvider de la fenêtre, initialisé par le code du concepteur des fenêtres dérivées.
+        /// </summary>
+        protected ErrorProvider FenModeleErrorProvider;
+
+        public FenModeleStandard()
+        {
+            FenModeleErrorProvider = new ErrorProvider(this);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                FenModeleErrorProvider.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
