@@ -859,6 +859,13 @@ namespace Telerik.WinControls.UI
             {
                 UpdateRow(row);
             }
+            if (AutoSizeRows)
+            {
+                foreach (DataGridViewRow shown in _shownRows.Values)
+                {
+                    shown.Height = shown.Cells.Cast<DataGridViewCell>().Max(c => TextRenderer.MeasureText(Convert.ToString(c.Value), Font).Height) + 6;
+                }
+            }
             ShowSelection();
         }
 

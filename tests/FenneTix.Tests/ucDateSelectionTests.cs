@@ -97,20 +97,14 @@ namespace FenneTix.Tests
             Assert.True(txt.ReadOnly);
         }
 
-        /// <summary>Clicks the calendar button; a timer picks the date in the dialog and closes it with the given button.</summary>
+        /// <summary>Clicks the calendar button; the dialog gets the date and is closed with the given button.</summary>
         private void ChoisirAuCalendrier(DateTime date, bool ok)
         {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            ModalDriver.Run(() => btn.PerformClick(), f => f is frmCalendarToolWindow, calendrier =>
             {
-                timer.Stop();
-                Form calendrier = Application.OpenForms.OfType<frmCalendarToolWindow>().Single();
                 calendrier.Controls.OfType<MonthCalendar>().Single().SetDate(date);
                 ((Button)(ok ? calendrier.AcceptButton : calendrier.CancelButton)).PerformClick();
-            };
-            timer.Start();
-            btn.PerformClick();
-            timer.Dispose();
+            });
         }
 
         [Fact]
