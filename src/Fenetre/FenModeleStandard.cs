@@ -9,7 +9,7 @@ namespace FenneTix.Fenetre
     public class FenModeleStandard : RadForm
     {
         /// <summary>
-        /// ErrorProvider de la fenêtre, initialisé par le code du concepteur des fenêtres dérivées.
+        /// ErrorProvider de la fenêtre, créé par le constructeur de FenModeleStandard.
         /// </summary>
         protected ErrorProvider FenModeleErrorProvider;
 
