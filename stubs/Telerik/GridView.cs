@@ -210,7 +210,7 @@ namespace Telerik.WinControls.UI
     {
     }
 
-    /// <summary>A template's columns; a column added here leaves any other grid it was in.</summary>
+    /// <summary>A template's columns; a column added here is shown and updated by this template's grid.</summary>
     public class GridViewColumnCollection : Collection<GridViewDataColumn>
     {
         private readonly GridViewTemplate _owner;
