@@ -42,8 +42,9 @@ namespace FenneTix.Erreur
         {
             string repertoire = Path.Combine(Path.GetTempPath(), "CrashReports");
             Directory.CreateDirectory(repertoire);
-            string fichier = Path.Combine(repertoire, "CrashReport_" + DateTime.Now.ToString("yyyyMMdd_HHmmss_fff") + ".txt");
-            File.WriteAllText(fichier, "Date: " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + Environment.NewLine
+            DateTime maintenant = DateTime.Now;
+            string fichier = Path.Combine(repertoire, "CrashReport_" + maintenant.ToString("yyyyMMdd_HHmmss_fff") + ".txt");
+            File.WriteAllText(fichier, "Date: " + maintenant.ToString("yyyy-MM-dd HH:mm:ss") + Environment.NewLine
                 + "Session: " + OutilDB.SessionInfo + Environment.NewLine
                 + "Exception: " + ex?.ToString() + Environment.NewLine);
             ApplicationMessageBox.ShowDialog("Le rapport d'erreur a été enregistré dans le fichier " + fichier, "Rapport d'erreur", ApplicationMessageType.Types.Confirmation);
