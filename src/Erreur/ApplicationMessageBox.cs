@@ -63,6 +63,31 @@ namespace FenneTix.Erreur
             _caption = caption;
             // Liste des boutons de la FormMessageBox
             _messageBoxButtons = buttons;
+            // Les boutons demandés, de gauche à droite: btnOk, bouton d'annulation de la form, prend le dernier et
+            // les autres sont ajoutés à sa gauche. Le texte d'un bouton est à l'indice de son DialogResult moins un.
+            DialogResult[] results = buttons == MessageBoxButtons.OKCancel ? new[] { DialogResult.OK, DialogResult.Cancel }
+                : buttons == MessageBoxButtons.AbortRetryIgnore ? new[] { DialogResult.Abort, DialogResult.Retry, DialogResult.Ignore }
+                : buttons == MessageBoxButtons.YesNoCancel ? new[] { DialogResult.Yes, DialogResult.No, DialogResult.Cancel }
+                : buttons == MessageBoxButtons.YesNo ? new[] { DialogResult.Yes, DialogResult.No }
+                : buttons == MessageBoxButtons.RetryCancel ? new[] { DialogResult.Retry, DialogResult.Cancel }
+                : new[] { DialogResult.OK };
+            string[] texts = { "OK", "Annuler", "Abandonner", "Réessayer", "Ignorer", "Oui", "Non" };
+            for (int i = 0; i < results.Length; i++)
+            {
+                RadButton button = btnOk;
+                if (i < results.Length - 1)
+                {
+                    button = new RadButton { Anchor = btnOk.Anchor, Size = btnOk.Size, TabIndex = btnOk.TabIndex };
+                    button.Location = new Point(btnOk.Left - (results.Length - 1 - i) * (btnOk.Width + 6), btnOk.Top);
+                    button.Click += btnOk_Click;
+                    Controls.Add(button);
+                }
+                button.DialogResult = results[i];
+                button.Text = texts[(int)results[i] - 1];
+                // Button1, Button2 et Button3 valent 0, 256 et 512: le bouton par défaut répond à la touche Entrée
+                if (i == (int)defaultButton / 256)
+                    AcceptButton = button;
+            }
         }
 
         /// <summary>
@@ -314,10 +339,12 @@ namespace FenneTix.Erreur
             if ((applicationMessages == null) || (applicationMessages.Count == 0))
                 return DialogResult.Abort;
 
-            ApplicationMessageBox applicationMessageBox = new ApplicationMessageBox(applicationMessages, caption, buttons, defaultButton);
-            // Blocks until the form closes. btnOk carries DialogResult.Cancel and is also the
-            // CancelButton, so both clicking it and pressing Escape end the loop with Cancel.
-            return applicationMessageBox.ShowDialog();
+            using (ApplicationMessageBox applicationMessageBox = new ApplicationMessageBox(applicationMessages, caption, buttons, defaultButton))
+            {
+                // Blocks until the form closes with the result of the button clicked. btnOk, the
+                // last button, is also the CancelButton, so pressing Escape ends the loop with its result.
+                return applicationMessageBox.ShowDialog();
+            }
         }
 
         #endregion

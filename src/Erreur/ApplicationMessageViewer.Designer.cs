@@ -21,12 +21,13 @@ namespace FenneTix.Erreur
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ApplicationMessageViewer));
             this.gvMessages = new Telerik.WinControls.UI.RadGridView();
             this.toolStripTypeSelectionDisplay = new System.Windows.Forms.ToolStrip();
-            this.imgListMessage16px = new System.Windows.Forms.ImageList();
-            this.imgListMessage32px = new System.Windows.Forms.ImageList();
-            this.gvContextMenu = new Telerik.WinControls.UI.RadContextMenu();
+            this.imgListMessage16px = new System.Windows.Forms.ImageList(this.components);
+            this.imgListMessage32px = new System.Windows.Forms.ImageList(this.components);
+            this.gvContextMenu = new Telerik.WinControls.UI.RadContextMenu(this.components);
             this.menuExportXLS = new Telerik.WinControls.UI.RadMenuItem();
             ((System.ComponentModel.ISupportInitialize)(this.gvMessages)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvMessages.MasterTemplate)).BeginInit();

@@ -98,8 +98,10 @@ namespace FenneTix.Erreur
             set
             {
                 this.gvMessages.EnableFiltering = value;
-                // Rebuilding the buttons also recomputes their counts and checked states.
+                // Rebuilding the buttons also recomputes their counts and checked states, which the
+                // rows then follow.
                 this.SetTypeSelectionButtons();
+                this.ShowSelectedTypeRows();
             }
         }
         #endregion
@@ -209,9 +211,11 @@ namespace FenneTix.Erreur
             spreadExporter.AsyncExportCompleted += spreadExporter_AsyncExportCompleted;
             SpreadExportRenderer spreadExportRenderer = new SpreadExportRenderer();
 
-            spreadExporter.RunExportAsync(fileName, spreadExportRenderer);
+            // Recorded before the export starts, since the completion handler can run before
+            // this method returns.
             this._exportFileOpen = OpenFile;
             this._exportFileName = fileName;
+            spreadExporter.RunExportAsync(fileName, spreadExportRenderer);
         }
 
         private void spreadExporter_AsyncExportCompleted(object sender, AsyncCompletedEventArgs e)

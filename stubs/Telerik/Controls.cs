@@ -215,6 +215,11 @@ namespace Telerik.WinControls.UI
     /// <summary>A context menu: its items live in its DropDown, which is what is shown.</summary>
     public class RadContextMenu : Component
     {
+        public RadContextMenu(IContainer container)
+        {
+            container.Add(this);
+        }
+
         public RadDropDownMenu DropDown { get; } = new RadDropDownMenu();
 
         public ToolStripItemCollection Items

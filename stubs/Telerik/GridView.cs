@@ -878,10 +878,11 @@ namespace Telerik.WinControls.UI
                 shown.Visible = column.IsVisible;
                 if (_view.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill)
                 {
-                    // The widths share the view out; setting the mode again has Mono's view fill it anew.
+                    // The widths share the view out; setting the mode again and laying out has Mono's view fill it anew.
                     shown.FillWeight = Math.Max(1, column.Width);
                     _view.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
                     _view.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+                    _view.PerformLayout();
                 }
                 else
                 {

@@ -148,21 +148,41 @@ namespace FenneTix.Tests
             }
         }
 
+        private static string[] ButtonTexts(Form box)
+        {
+            return box.Controls.OfType<Button>().Where(b => b.Name != "btnExporter").OrderBy(b => b.Left).Select(b => b.Text).ToArray();
+        }
+
         [Fact]
-        public void ShowDialogReturnsCancelWhenOkIsClicked()
+        public void ShowDialogShowsTheRequestedButtonsAndReturnsTheOneClicked()
         {
             DialogResult resultat = DialogResult.None;
             MessageBoxButtons boutons = MessageBoxButtons.OK;
-            string[] textes = null;
+            string[] textes = null, affiches = null;
             ModalDriver.Run(() => resultat = ApplicationMessageBox.ShowDialog("Le stock est épuisé", "Stock", ApplicationMessageType.Types.Error), f => f is ApplicationMessageBox, f =>
             {
                 textes = ((RadGridView)ModalDriver.Find(f, "gvMessages")).Rows.Select(r => (string)r.Cells["Texte"].Value).ToArray();
                 boutons = Buttons(f);
+                affiches = ButtonTexts(f);
                 ((Button)ModalDriver.Find(f, "btnOk")).PerformClick();
             });
             Assert.Equal(DialogResult.Cancel, resultat);
             Assert.Equal(MessageBoxButtons.RetryCancel, boutons);
+            Assert.Equal(new[] { "Réessayer", "Annuler" }, affiches);
             Assert.Equal(new[] { "Le stock est épuisé" }, textes);
+
+            string parDefaut = null;
+            ApplicationMessages question = new ApplicationMessages();
+            question.AddWarning("Remplacer le fichier ?");
+            ModalDriver.Run(() => resultat = ApplicationMessageBox.ShowDialog(question, "Question", MessageBoxButtons.YesNo, MessageBoxDefaultButton.Button2), f => f is ApplicationMessageBox, f =>
+            {
+                affiches = ButtonTexts(f);
+                parDefaut = ((Button)f.AcceptButton)?.Text;
+                (f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Oui") ?? (Button)ModalDriver.Find(f, "btnOk")).PerformClick();
+            });
+            Assert.Equal(DialogResult.Yes, resultat);
+            Assert.Equal(new[] { "Oui", "Non" }, affiches);
+            Assert.Equal("Non", parDefaut);
         }
 
         [Fact]
