@@ -126,10 +126,10 @@ namespace FenneTix
                 //Recopie du contenu de childrows dans une table
                 DataTable ldatatableResult = new DataTable();
 
-                // Column names already added to the table. Each column is created only once, on
-                // the first row that meets it, so every later row must give its values in that
-                // same order.
-                List<string> lTableColumns = new List<string>();
+                // Grid columns already added to the table, a parent and a child column apart even
+                // when they share a name. Each column is created only once, on the first row that
+                // meets it, so every later row must give its values in that same order.
+                List<GridViewColumn> lTableColumns = new List<GridViewColumn>();
 
                 //On affiche que les eplications finales
                 foreach (GridViewRowInfo r in lGrid.ChildRows)
@@ -146,24 +146,24 @@ namespace FenneTix
 
                         foreach (GridViewCellInfo cell in r.Cells.Cast<GridViewCellInfo>())
                         {
-                            if (lTableColumns.Contains(cell.ColumnInfo.Name) == false)
+                            if (lTableColumns.Contains(cell.ColumnInfo) == false)
                             {
                                 // A nullable column type such as int? is replaced by its type
                                 // argument, since DataTable does not accept Nullable columns; a
                                 // non-generic type is used as is.
                                 if (lGrid.Columns[cell.ColumnInfo.Name].DataType.GenericTypeArguments == null || lGrid.Columns[cell.ColumnInfo.Name].DataType.GenericTypeArguments.Count() == 0)
                                 {
-                                    // The DataTable column takes the header text, not the grid
-                                    // column name, so two grid columns with the same header would
-                                    // clash here.
-                                    ldatatableResult.Columns.Add(cell.ColumnInfo.HeaderText, lGrid.Columns[cell.ColumnInfo.Name].DataType);
+                                    // The DataTable column gets a generated name and the header
+                                    // text as its caption, so two grid columns with the same header
+                                    // do not clash here.
+                                    ldatatableResult.Columns.Add(null, lGrid.Columns[cell.ColumnInfo.Name].DataType).Caption = cell.ColumnInfo.HeaderText;
                                 }
                                 else
                                 {
-                                    ldatatableResult.Columns.Add(cell.ColumnInfo.HeaderText, lGrid.Columns[cell.ColumnInfo.Name].DataType.GenericTypeArguments[0]);
+                                    ldatatableResult.Columns.Add(null, lGrid.Columns[cell.ColumnInfo.Name].DataType.GenericTypeArguments[0]).Caption = cell.ColumnInfo.HeaderText;
                                 }
 
-                                lTableColumns.Add(cell.ColumnInfo.Name);
+                                lTableColumns.Add(cell.ColumnInfo);
                             }
 
                             lRowValues.Add(cell.Value);
@@ -171,20 +171,20 @@ namespace FenneTix
 
                         foreach (GridViewCellInfo cell in childrow.Cells.Cast<GridViewCellInfo>())
                         {
-                            if (lTableColumns.Contains(cell.ColumnInfo.Name) == false)
+                            if (lTableColumns.Contains(cell.ColumnInfo) == false)
                             {
                                 // Child columns are looked up in the first template only, so the
                                 // child rows are assumed to come from Templates[0].
                                 if (lGrid.Templates[0].Columns[cell.ColumnInfo.Name].DataType.GenericTypeArguments == null || lGrid.Templates[0].Columns[cell.ColumnInfo.Name].DataType.GenericTypeArguments.Count() == 0)
                                 {
-                                    ldatatableResult.Columns.Add(cell.ColumnInfo.HeaderText, lGrid.Templates[0].Columns[cell.ColumnInfo.Name].DataType);
+                                    ldatatableResult.Columns.Add(null, lGrid.Templates[0].Columns[cell.ColumnInfo.Name].DataType).Caption = cell.ColumnInfo.HeaderText;
                                 }
                                 else
                                 {
-                                    ldatatableResult.Columns.Add(cell.ColumnInfo.HeaderText, lGrid.Templates[0].Columns[cell.ColumnInfo.Name].DataType.GenericTypeArguments[0]);
+                                    ldatatableResult.Columns.Add(null, lGrid.Templates[0].Columns[cell.ColumnInfo.Name].DataType.GenericTypeArguments[0]).Caption = cell.ColumnInfo.HeaderText;
                                 }
 
-                                lTableColumns.Add(cell.ColumnInfo.Name);
+                                lTableColumns.Add(cell.ColumnInfo);
                             }
 
                             lRowValues.Add(cell.Value);
@@ -207,7 +207,7 @@ namespace FenneTix
                 foreach (DataColumn col in ldatatableResult.Columns.Cast<DataColumn>())
                 {
                     // Row 0 holds the headers, so the data starts at row 1.
-                    lworksheet.Cells[0, liTmp++].SetValue(col.ColumnName);
+                    lworksheet.Cells[0, liTmp++].SetValue(col.Caption);
                 }
 
                 // Add Data to cells in worksheet

@@ -79,24 +79,23 @@ namespace FenneTix
                 get { return _Grid.DataSource; }
                 set
                 {
-                    // The selection is captured before the data source changes, because setting it
-                    // resets the rows.
-                    SaveSelection();
                     if (_Grid != null)
                     {
 
-                        // The assignment is marshalled to the UI thread when needed; Invoke waits,
-                        // so the new rows exist before the selection is restored.
+                        // The whole change is marshalled to the UI thread when needed, so the
+                        // selection is saved and restored there too; Invoke waits until it is done.
                         if (_Grid.InvokeRequired)
                         {
-                            _Grid.Invoke((MethodInvoker)(() => _Grid.DataSource = value));
+                            _Grid.Invoke((MethodInvoker)(() => DataSource = value));
                         }
                         else
                         {
+                            // The selection is captured before the data source changes, because
+                            // setting it resets the rows.
+                            SaveSelection();
                             _Grid.DataSource = value;
+                            RestoreSelection();
                         }
-
-                        RestoreSelection();
                     }
                 }
             }
@@ -143,9 +142,9 @@ namespace FenneTix
                         foreach (GridViewDataRowInfo r in _Grid.Rows)
                         {
                             // Ids are compared as strings, so values of different types with the
-                            // same text still match. A null identity cell throws here.
-                            string lid1 = r.Cells[_IdentityColumnName].Value.ToString();
-                            string lid2 = o.ToString();
+                            // same text still match. A null identity matches only a null one.
+                            string lid1 = r.Cells[_IdentityColumnName].Value?.ToString();
+                            string lid2 = o?.ToString();
                             //Sélection des lignes à resélectionner (si mêmes identifiants)
                             if (lid1==lid2)
                             {

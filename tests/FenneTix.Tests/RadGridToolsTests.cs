@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
 using System.Xml.Linq;
 using DocumentFormat.OpenXml.Packaging;
 using FenneTix.Controles;
@@ -70,6 +73,7 @@ namespace FenneTix.Tests
             public string CodeParent { get; set; }
             public string Article { get; set; }
             public int? Quantite { get; set; }
+            public string Libelle { get; set; }
         }
 
         private static List<Ligne> Lignes(params int[] ids)
@@ -109,10 +113,12 @@ namespace FenneTix.Tests
             grid.Templates.Add(enfants);
             enfants.DataSource = new List<Enfant>
             {
-                new Enfant { CodeParent = "B", Article = "b1", Quantite = 5 },
-                new Enfant { CodeParent = "A", Article = "a1", Quantite = 1 },
-                new Enfant { CodeParent = "A", Article = "a2", Quantite = 2 }
+                new Enfant { CodeParent = "B", Article = "b1", Quantite = 5, Libelle = "Vis" },
+                new Enfant { CodeParent = "A", Article = "a1", Quantite = 1, Libelle = "Clou" },
+                new Enfant { CodeParent = "A", Article = "a2", Quantite = 2, Libelle = "Écrou" }
             };
+            // A child column named like a parent column, and one headed like another parent column.
+            enfants.Columns["Article"].HeaderText = "Code";
             GridViewRelation relation = new GridViewRelation(grid.MasterTemplate, enfants);
             relation.ParentColumnNames.Add("Code");
             relation.ChildColumnNames.Add("CodeParent");
@@ -122,12 +128,12 @@ namespace FenneTix.Tests
 
             Assert.Equal(new[]
             {
-                new object[] { "Code", "Libelle", "CodeParent", "Article", "Quantite" },
-                new object[] { "A", "Alpha", "A", "a1", "1" },
-                new object[] { "A", "Alpha", "A", "a2", "2" },
-                new object[] { "B", "Beta", "B", "b1", "5" }
+                new object[] { "Code", "Libelle", "CodeParent", "Code", "Quantite", "Libelle" },
+                new object[] { "A", "Alpha", "A", "a1", "1", "Clou" },
+                new object[] { "A", "Alpha", "A", "a2", "2", "Écrou" },
+                new object[] { "B", "Beta", "B", "b1", "5", "Vis" }
             }, Xlsx.Rows(fichier).Select(r => r.ToArray()));
-            Assert.Equal("A1:E4", Xlsx.AutoFilter(fichier));
+            Assert.Equal("A1:F4", Xlsx.AutoFilter(fichier));
         }
 
         [Fact]
@@ -174,6 +180,27 @@ namespace FenneTix.Tests
 
             Assert.Equal(new object[] { 3, 2 }, grid.SelectedRows.Select(r => r.Cells["Id"].Value));
             Assert.Equal(new object[] { 2 }, grid.Rows.Where(r => r.IsCurrent).Select(r => r.Cells["Id"].Value));
+
+            // Set from another thread, the selection is saved and restored on the grid's UI thread.
+            using (Form form = new Form())
+            {
+                form.Controls.Add(grid);
+                form.Show();
+                grid.ClearSelection();
+                grid.Rows[1].IsSelected = true;
+                grid.Rows[3].IsSelected = true;
+                List<int> fils = new List<int>();
+                grid.SelectionChanged += (s, e) => fils.Add(Thread.CurrentThread.ManagedThreadId);
+                Task tache = Task.Run(() => addin.DataSource = Lignes(2, 3));
+                while (!tache.IsCompleted)
+                {
+                    Application.DoEvents();
+                }
+                tache.Wait();
+                Assert.Equal(new object[] { 2, 3 }, grid.SelectedRows.Select(r => r.Cells["Id"].Value));
+                Assert.NotEmpty(fils);
+                Assert.All(fils, fil => Assert.Equal(Thread.CurrentThread.ManagedThreadId, fil));
+            }
         }
 
         [Fact]
