@@ -323,8 +323,14 @@ namespace FenneTix.BPost
 			{
 
 				BPostAddressWebservice.ValidatedAddressResultType[] validatedAddressResultList = proxy.validateAddresses(addressToValidateList, validateAddressOptions, callerIdentification, out generalError);
+				proxy.Close();
 
-				if (validatedAddressResultList.Count() == 1)
+				//Erreur générale: le service a refusé la demande entière, sans résultat utilisable
+				if (generalError != null)
+				{
+					this._Messages.AddError("Erreur générale du service lors de la validation BPost de l'adresse.", "");
+				}
+				else if (validatedAddressResultList.Count() == 1)
 				{
 					BPostAddressWebservice.ValidatedAddressResultType validatedAddressResult = validatedAddressResultList[0];
 
@@ -351,6 +357,8 @@ namespace FenneTix.BPost
 										case "StreetName": sFieldToDisplay = "Rue"; sFieldName = "Rue"; break;
 										case "StreetNumber": sFieldToDisplay = "Numéro"; sFieldName = "Numero"; break;
 										case "BoxNumber": sFieldToDisplay = "Compl. au numéro"; sFieldName = "NumeroComplement"; break;
+										case "PostalCode": sFieldToDisplay = "Code postal"; sFieldName = "CodePostal"; break;
+										case "MunicipalityName": sFieldToDisplay = "Localité"; sFieldName = "Localite"; break;
 									}
 									sErrorTitle = sFieldToDisplay;
 									sErrorMessage = sFieldToDisplay + ": anomalie";
@@ -371,7 +379,7 @@ namespace FenneTix.BPost
 							}
 								
 						}
-						if((validatedAddressResult.ValidatedAddressList.Count() == 1) && (validatedAddressResult.ValidatedAddressList[0].Label != null) && (validatedAddressResult.ValidatedAddressList[0].Label.Count() == 2))
+						if((validatedAddressResult.ValidatedAddressList != null) && (validatedAddressResult.ValidatedAddressList.Count() == 1) && (validatedAddressResult.ValidatedAddressList[0].Label != null) && (validatedAddressResult.ValidatedAddressList[0].Label.Count() == 2))
 						{
 							this._Messages.Add(validatedAddressResult.ValidatedAddressList[0].Label[0] + Environment.NewLine + validatedAddressResult.ValidatedAddressList[0].Label[1], "Suggestion", Erreur.ApplicationMessageType.Types.Message);
 						}
@@ -382,10 +390,11 @@ namespace FenneTix.BPost
 					}
 
 				}
-				bReturn = true;
+				bReturn = (generalError == null);
 			}
 			catch (Exception e)
 			{
+				proxy.Abort();
 				this._Messages.AddError("Erreur technique lors de la validation BPost de l'adresse: " + e.Message, "");
 			}
 			return bReturn;

@@ -1,5 +1,6 @@
 // Stand-in for BPost's ExternalMailingAddressProofingCS web service (SOAP 1.1), which cannot be reached here.
-// validateAddresses checks each address against rues.csv (postal code;municipality;street), found beside the exe;
+// validateAddresses checks each address against rues.csv (postal code;municipality;street), found beside the exe, and
+// refuses a request without a caller name with a GeneralError;
 // formatAddresses and formatUPUAddresses answer one FormattedAddressResult per address; provideFeedback answers REGISTERED.
 // Start: mono BPostAddressService.exe <port>   (listens on http://127.0.0.1:<port>/)
 using System;
@@ -81,8 +82,10 @@ namespace BPostAddressService
             switch (action)
             {
                 case ActionBase + "validateAddress":
+                    bool sansAppelant = ((string)requete.Descendants(Msg + "CallerName").FirstOrDefault() ?? "").Trim() == "";
                     reponse = new XElement(Msg + "ValidateAddressesResponse", new XElement(Msg + "ValidatedAddressResultList",
-                        requete.Element(Msg + "AddressToValidateList").Elements().Select(Valider)));
+                        sansAppelant ? null : requete.Element(Msg + "AddressToValidateList").Elements().Select(Valider)),
+                        sansAppelant ? new XElement(Msg + "GeneralError") : null);
                     break;
                 case ActionBase + "formatAddress":
                     reponse = new XElement(Msg + "FormatAddressesResponse", Formater(requete));
@@ -114,6 +117,8 @@ namespace BPostAddressService
 
         /// <summary>
         /// Un ValidatedAddressResult: sans Error et l'adresse validée, ou les erreurs et la rue la plus proche de la localité.
+        /// Un code postal connu avec une autre localité (ou l'inverse) est une anomalie sur la localité (ou le code postal);
+        /// si ni l'un ni l'autre n'est connu, l'adresse n'est pas reconnue et le résultat n'a pas de ValidatedAddressList.
         /// </summary>
         private XElement Valider(XElement adresse)
         {
@@ -124,6 +129,15 @@ namespace BPostAddressService
             XElement resultat = new XElement(Msg + "ValidatedAddressResult");
             XElement liste = new XElement(Msg + "ValidatedAddressList");
             List<string[]> ruesLocalite = _Rues.Where(r => r[0] == codePostal && Normaliser(r[1]) == Normaliser(localite)).ToList();
+            if (ruesLocalite.Count == 0)
+            {
+                List<string[]> ruesCodePostal = _Rues.Where(r => r[0] == codePostal).ToList();
+                ruesLocalite = ruesCodePostal.Count > 0 ? ruesCodePostal : _Rues.Where(r => Normaliser(r[1]) == Normaliser(localite)).ToList();
+                if (ruesLocalite.Count > 0)
+                {
+                    resultat.Add(Erreur("anomaly_in_field", ruesCodePostal.Count > 0 ? "MunicipalityName" : "PostalCode", "error"));
+                }
+            }
             if (ruesLocalite.Count == 0)
             {
                 resultat.Add(Erreur("address_not_recognized", null, "error"));
@@ -147,8 +161,8 @@ namespace BPostAddressService
                 liste.Add(new XElement(Msg + "ValidatedAddress",
                     new XElement(Msg + "Label", ligne1.ToUpperInvariant()),
                     new XElement(Msg + "Label", (proche[0] + " " + proche[1]).ToUpperInvariant())));
+                resultat.Add(liste);
             }
-            resultat.Add(liste);
             return resultat;
         }
 

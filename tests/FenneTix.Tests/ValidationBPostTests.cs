@@ -75,6 +75,12 @@ namespace FenneTix.Tests
             Assert.Equal(BusinessObjectValidationMessageType.Error, erreur.MessageType);
             ApplicationMessage message = Assert.Single(validation.Messages);
             Assert.Equal("Adresse non reconnue", message.Text);
+
+            // Un code postal connu avec une autre localité, et l'inverse: anomalie sur le composant qui ne va pas.
+            Assert.Equal("Localite", Seul(Valider("Rue de Fer", "3", "", "5000", "Namen")).BusinessObjectFieldName);
+            BusinessObjectValidationMessage codePostal = Seul(Valider("Rue Neuve", "12", "", "1050", "Bruxelles"));
+            Assert.Equal("CodePostal", codePostal.BusinessObjectFieldName);
+            Assert.Equal("Code postal: anomalie", codePostal.Message);
         }
 
         [Fact]
@@ -103,6 +109,17 @@ namespace FenneTix.Tests
             ApplicationMessage message = Assert.Single(validation.Messages);
             Assert.Equal(ApplicationMessageType.Types.Error, message.Type);
             Assert.StartsWith("Erreur technique lors de la validation BPost de l'adresse: ", message.Text);
+        }
+
+        [Fact]
+        public void ErreurGeneraleDuService_EchecAvecMessage()
+        {
+            ValidationBPost validation = new ValidationBPost("Rue Neuve", "12", "", "1000", "Bruxelles");
+
+            Assert.False(validation.Validation(""));
+            ApplicationMessage message = Assert.Single(validation.Messages);
+            Assert.Equal(ApplicationMessageType.Types.Error, message.Type);
+            Assert.StartsWith("Erreur générale du service", message.Text);
         }
 
         [Fact]
