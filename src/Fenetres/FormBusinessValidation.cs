@@ -385,6 +385,10 @@ namespace FenneTix.Fenetres
             {
                 errorProvider.SetError(lControl.ScreenControl, "");
             }
+            foreach (LinkControlBusinessObjectValidation lControl in _BusinessRelationListOptional)
+            {
+                errorProvider.SetError(lControl.ScreenControl, "");
+            }
         }
 
         /// <summary>
@@ -462,8 +466,8 @@ namespace FenneTix.Fenetres
                 }
             }
 
-            // Clears only the controls linked through AddDataBinding. An optional control keeps an
-            // old error unless that same control gets a new message in this run.
+            // Clears the controls linked through AddDataBinding and the optional ones, so only
+            // this run's messages are shown.
             ClearErrors(errorProvider);
 
             // Joins messages that share an object and field into one text, one message per line,
