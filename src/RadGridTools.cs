@@ -144,7 +144,7 @@ namespace FenneTix
 
                         List<object> lRowValues = new List<object>();
 
-                        foreach (GridViewCellInfo cell in r.Cells.Cast<GridViewCellInfo>())
+                        foreach (GridViewCellInfo cell in r.Cells)
                         {
                             if (lTableColumns.Contains(cell.ColumnInfo) == false)
                             {
@@ -169,7 +169,7 @@ namespace FenneTix
                             lRowValues.Add(cell.Value);
                         }
 
-                        foreach (GridViewCellInfo cell in childrow.Cells.Cast<GridViewCellInfo>())
+                        foreach (GridViewCellInfo cell in childrow.Cells)
                         {
                             if (lTableColumns.Contains(cell.ColumnInfo) == false)
                             {
@@ -204,7 +204,7 @@ namespace FenneTix
                 Worksheet lworksheet = lexcelfile.Worksheets.Add();
 
                 int liTmp = 0;
-                foreach (DataColumn col in ldatatableResult.Columns.Cast<DataColumn>())
+                foreach (DataColumn col in ldatatableResult.Columns)
                 {
                     // Row 0 holds the headers, so the data starts at row 1.
                     lworksheet.Cells[0, liTmp++].SetValue(col.Caption);
@@ -214,10 +214,10 @@ namespace FenneTix
                 int liData = 1;
                 //'The inner loop inserts the dataGridView data. 
 
-                foreach (DataRow row in ldatatableResult.Rows.Cast<DataRow>())
+                foreach (DataRow row in ldatatableResult.Rows)
                 {
                     liTmp = 0;
-                    foreach (DataColumn col in ldatatableResult.Columns.Cast<DataColumn>())
+                    foreach (DataColumn col in ldatatableResult.Columns)
                     {
                         // The sheet row is one higher than the table row because of the header
                         // row. For example, sheet row 1 is table row 0. Every value is written as

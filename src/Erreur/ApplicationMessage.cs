@@ -109,11 +109,9 @@ namespace FenneTix.Erreur
             // The cast throws if obj is not an ApplicationMessage.
             ApplicationMessage am = (ApplicationMessage)obj;
 
-            var returnCompare = -1;
-
             // Type order decides first; the difference is at most 3 in either direction, so it
             // cannot overflow.
-            returnCompare = (int)_type - (int)am._type;
+            var returnCompare = (int)_type - (int)am._type;
             if (returnCompare != 0)
                 return returnCompare;
 

@@ -345,7 +345,7 @@ namespace FenneTix.Erreur
 
                     this.toolStripTypeSelectionDisplay.Items.Add(separator);
                 }
-                this.toolStripTypeSelectionDisplay.Items.Add((ToolStripItem)button);
+                this.toolStripTypeSelectionDisplay.Items.Add(button);
             }
         }
         private void ToolStripButtonClick(object sender, EventArgs e)
