@@ -73,9 +73,9 @@ namespace FenneTix.Erreur
 
         private void frmErreur_Load(object sender, EventArgs e)
         {
-            // Index 3 is the image keyed "message_error_32.png" in InitializeComponent, so
-            // reordering that list changes the icon.
-            this.pictureBox1.Image = this.imgListMessage32px.Images[3];
+            // The list follows the order of ApplicationMessageType.Types: the Error index is the
+            // image keyed "message_error_32.png" in InitializeComponent.
+            this.pictureBox1.Image = this.imgListMessage32px.Images[(int)ApplicationMessageType.Types.Error];
 
         }
 
